@@ -53,7 +53,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getDeviceName;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetDeviceName (nint jnienv, nint native__this)
 		{
 			// DoNotTransfer because the JNI caller still owns native__this.
@@ -86,7 +85,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getIconResource;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetIconResource (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.AudioDeviceInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

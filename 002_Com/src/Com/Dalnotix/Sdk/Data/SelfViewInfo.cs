@@ -80,7 +80,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getHeight;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetHeight (nint jnienv, nint native__this)
 		{
 			// DoNotTransfer because the JNI caller keeps ownership of native__this.
@@ -108,7 +107,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getWidth;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_I))]
 		static int n_GetWidth (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.SelfViewInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -138,7 +136,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getxLandscape;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_F))]
 		static float n_GetxLandscape (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.SelfViewInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -164,7 +161,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getxPortrait;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_F))]
 		static float n_GetxPortrait (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.SelfViewInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -189,7 +185,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getyLandscape;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_F))]
 		static float n_GetyLandscape (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.SelfViewInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -214,7 +209,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getyPortrait;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_F))]
 		static float n_GetyPortrait (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.SelfViewInfo> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

@@ -83,7 +83,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getAAction;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetAAction (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.TCSDKExtraButton> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -114,7 +113,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getATitle;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetATitle (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.TCSDKExtraButton> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

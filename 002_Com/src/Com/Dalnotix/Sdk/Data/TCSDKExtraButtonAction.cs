@@ -79,7 +79,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getViewButtonLandscape;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetViewButtonLandscape (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.TCSDKExtraButtonAction> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
@@ -111,7 +110,6 @@ namespace Com.Dalnotix.Sdk.Data
 			return cb_getViewButtonPortrait;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static nint n_GetViewButtonPortrait (nint jnienv, nint native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dalnotix.Sdk.Data.TCSDKExtraButtonAction> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;

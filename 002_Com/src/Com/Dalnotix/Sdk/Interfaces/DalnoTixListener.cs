@@ -1,5 +1,10 @@
 namespace Com.Dalnotix.Sdk.Interfaces
 {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dalnotix.sdk.interfaces']/interface[@name='DalnoTixListener']"
+	[global::Android.Runtime.Register ("com/dalnotix/sdk/interfaces/DalnoTixListener", "", "Com.Dalnotix.Sdk.Interfaces.IDalnoTixListenerInvoker")]
+	public partial interface IDalnoTixListener : global::Android.Runtime.IJavaObject {
+	}
+
 	/// <summary>
 	/// Invoker that wraps a Java object implementing DalnoTixListener so managed code can hold it
 	/// as IDalnoTixListener; it is never generated as a Java class itself.
@@ -80,7 +85,7 @@ namespace Com.Dalnotix.Sdk.Interfaces
 		/// A handle that is already set means the instance is being created from Java, so no second
 		/// Java object is made.
 		/// </summary>
-		public IDalnoTixListenerImplementor ()
+		public unsafe IDalnoTixListenerImplementor ()
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != global::System.IntPtr.Zero)

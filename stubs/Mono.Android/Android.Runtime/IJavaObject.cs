@@ -1,0 +1,9 @@
+// Stand-in for Android.Runtime.IJavaObject: a managed object with a Java handle.
+using System;
+
+namespace Android.Runtime;
+
+public interface IJavaObject : IDisposable
+{
+	IntPtr Handle { get; }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Android.Runtime.XAPeerMembers: the Android flavour of JniPeerMembers.
+using System;
+using Java.Interop;
+
+namespace Android.Runtime;
+
+public class XAPeerMembers : JniPeerMembers
+{
+	public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType) {}
+}

@@ -1,0 +1,13 @@
+// Stand-in for Android.Content.Context, the peer of android/content/Context.
+using System;
+using Android.Runtime;
+
+namespace Android.Content;
+
+[Register ("android/content/Context", DoNotGenerateAcw = true)]
+public abstract class Context : Java.Lang.Object
+{
+	protected Context () {}
+
+	protected Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+}

@@ -1,0 +1,8 @@
+// Stand-in for Java.Interop's IJavaPeerable: a managed object bound to a Java object.
+namespace Java.Interop;
+
+public interface IJavaPeerable
+{
+	JniObjectReference PeerReference { get; }
+	JniPeerMembers JniPeerMembers { get; }
+}

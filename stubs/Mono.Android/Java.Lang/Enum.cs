@@ -1,0 +1,11 @@
+// Stand-in for Java.Lang.Enum, the peer of java/lang/Enum.
+using System;
+using Android.Runtime;
+
+namespace Java.Lang;
+
+[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+public abstract class Enum : Object
+{
+	protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+}
