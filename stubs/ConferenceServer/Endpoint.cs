@@ -29,6 +29,8 @@ public sealed class Endpoint
 	public bool LoggedIn { get; private set; }
 	public bool InConference { get; private set; }
 	public string? PendingInvite { get; private set; }
+	/// <summary>The other party of the current conference: the callee or the inviter; null for a joined conference or none.</summary>
+	public string? Peer { get; private set; }
 	public string MyId => LoggedIn ? user! : "";
 	public string MyName => LoggedIn ? server.DisplayName (user!) : "";
 
@@ -151,7 +153,7 @@ public sealed class Endpoint
 		if (status == Server.Online) {
 			Accept?.Invoke (target, name);
 			StateChanged?.Invoke ();
-			StartConference ();
+			StartConference (target);
 		} else if (status >= Server.Busy && status <= 7) {
 			Reject?.Invoke (target, name);
 			StateChanged?.Invoke ();
@@ -176,11 +178,11 @@ public sealed class Endpoint
 	/// <summary>Answers the pending invitation; false when nothing is pending.</summary>
 	public bool AcceptCall (bool accept)
 	{
-		if (PendingInvite is null)
+		if (PendingInvite is not string from)
 			return false;
 		PendingInvite = null;
 		if (accept)
-			StartConference ();
+			StartConference (from);
 		else
 			StateChanged?.Invoke ();
 		return true;
@@ -227,9 +229,9 @@ public sealed class Endpoint
 		return CallTo (target);
 	}
 
-	void StartConference ()
+	void StartConference (string? peer = null)
 	{
-		InConference = true;
+		(InConference, Peer) = (true, peer);
 		server.SetStatus (MyId, Server.Busy);
 		ConferenceStart?.Invoke ();
 		StateChanged?.Invoke ();
@@ -239,7 +241,7 @@ public sealed class Endpoint
 	{
 		if (!InConference)
 			return false;
-		InConference = false;
+		(InConference, Peer) = (false, null);
 		server.SetStatus (MyId, Server.Online);
 		ConferenceEnd?.Invoke ();
 		StateChanged?.Invoke ();

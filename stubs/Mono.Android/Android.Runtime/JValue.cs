@@ -9,4 +9,6 @@ public struct JValue
 	internal JniArgumentValue value;
 
 	public JValue (long value) => this.value = new JniArgumentValue (value);
+
+	public JValue (IntPtr value) => this.value = new JniArgumentValue (value);
 }

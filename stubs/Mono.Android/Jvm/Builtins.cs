@@ -13,6 +13,8 @@ static class Builtins
 		Vm.Define ("java/lang/Enum");
 		Vm.Define ("[Ljava/lang/Object;");
 		Vm.Define ("java/util/ArrayList").Ctor ("()V", (o, a) => o!.Value = new List<JavaObject?> ());
+		Vm.Define ("java/util/HashSet");
+		Vm.Define ("java/util/HashMap");
 		Vm.Define ("android/content/Context");
 		Vm.Define ("android/app/Application", "android/content/Context").Ctor ("()V", (o, a) => null);
 	}

@@ -23,6 +23,15 @@ public static class Vm
 	{
 		Builtins.Define ();
 		FenvaNorClass.Define ();
+		PeerStatusClass.Define ();
+		ViewClasses.Define ();
+		SdkDataClasses.Define ();
+		PeerDescriptionClass.Define ();
+		PeerStatusHelperClass.Define ();
+		PeerStorageClass.Define ();
+		ContactClasses.Define ();
+		AddressBookItemClasses.Define ();
+		ConferencePeerClasses.Define ();
 	}
 
 	// ---- classes
