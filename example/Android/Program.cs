@@ -1,0 +1,1 @@
+Session.Run(new FenvaNor.FenvaNorAndroid());
