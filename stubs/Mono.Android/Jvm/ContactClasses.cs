@@ -80,6 +80,7 @@ static class ContactClasses
 			.Method ("isContactIdListAttached.()Z", (o, a) => o!.Fields ["contactIdList." + Set] != null)
 			.Method ("getContactCount.()I", (o, a) => o!.Fields ["contactIdList." + Set] is null ? 0 : Items (o, "contactIdList").Count)
 			.Method ("addContactId.(" + Str + ")V", (o, a) => AddContactId (o!, a [0]));
+		Vm.Define ("com/vc/data/contacts/InternalContact").Ctor ("()V", (o, a) => null);
 		// The e-mails of a contact list item, shown as one text.
 		Vm.Define ("com/vc/data/contacts/common/ContactListItemInfoHolder")
 			.Ctor ("()V", (o, a) => o!.Value = new List<string?> ())
