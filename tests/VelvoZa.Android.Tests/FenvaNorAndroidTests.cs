@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using ConferenceServer;
 using FenvaNor;
 using Xunit;
@@ -13,23 +12,10 @@ public class FenvaNorAndroidTests
 		var server = Server.Reset ();
 		server.AddUser ("bob", "Bob", Server.Online);
 		server.AddUser ("carol", "Carol", Server.Busy);
-		var events = new List<string> ();
 		var android = new FenvaNorAndroid ();
 		android.RegisterApp (new global::Android.App.Application ());
 		IFenvaNor sdk = android;
-		sdk.OnServerStatusEvent += (connected, host, port) => events.Add ($"server {connected} {host} {port}");
-		sdk.OnLoginEvent += (ok, user) => events.Add ($"login {ok} {user}");
-		sdk.OnLogoutEvent += () => events.Add ("logout");
-		sdk.OnStateChangedEvent += () => events.Add ("state");
-		sdk.OnConferenceStartEvent += () => events.Add ("start");
-		sdk.OnConferenceEndEvent += () => events.Add ("end");
-		sdk.OnInviteEvent += (user, name) => events.Add ($"invite {user} {name}");
-		sdk.OnRecordRequestEvent += (user, name) => events.Add ($"record {user} {name}");
-		sdk.OnAcceptEvent += (user, name) => events.Add ($"accept {user} {name}");
-		sdk.OnRejectEvent += (user, name) => events.Add ($"reject {user} {name}");
-		sdk.OnRejectTimeOutEvent += (user, name) => events.Add ($"timeout {user} {name}");
-		sdk.OnUserStatusUpdateEvent += (user, status) => events.Add ($"status {user} {status}");
-		sdk.OnChatMessageReceivedEvent += (from, name, text, to) => events.Add ($"chat {from} {name} {text} {to}");
+		var events = IFenvaNorEvents.Record (sdk);
 
 		sdk.Start ("srv.example:4444");
 		Assert.True (sdk.LoginAs ("alice", "secret", false, false));
