@@ -7,7 +7,7 @@ namespace Com.VC.Data.Contacts;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='PeerDescription']"
 [global::Android.Runtime.Register ("com/vc/data/contacts/PeerDescription", DoNotGenerateAcw=true)]
-public  class PeerDescription : global::Java.Lang.Object {
+public class PeerDescription : global::Java.Lang.Object {
 
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/vc/data/contacts/PeerDescription", typeof (PeerDescription));
 	internal static new IntPtr class_ref {
