@@ -1,4 +1,5 @@
 // Stand-in for the SDK's conferencing server: users with presence, the message log and record answers.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -25,6 +26,7 @@ public sealed class Server
 	readonly List<Endpoint> endpoints = new ();
 	readonly List<ChatMessage> messages = new ();
 	readonly Dictionary<(string From, string To), bool> recordAnswers = new ();
+	readonly Dictionary<string, DateTimeOffset> lastOnline = new ();
 
 	public IReadOnlyList<ChatMessage> Messages => messages;
 	public IReadOnlyCollection<string> Users => users.Keys;
@@ -35,9 +37,16 @@ public sealed class Server
 
 	public int GetStatus (string id) => users.TryGetValue (id, out var u) ? u.Status : Unknown;
 
+	static bool IsOnline (int status) => status >= Online && status <= 7;
+
+	/// <summary>When the user was last seen online (online or busy): now while it is; null when never.</summary>
+	public DateTimeOffset? LastOnline (string id) => IsOnline (GetStatus (id)) ? DateTimeOffset.UtcNow : lastOnline.TryGetValue (id, out var t) ? t : null;
+
 	/// <summary>Sets a user's presence and reports it to every logged-in endpoint.</summary>
 	public void SetStatus (string id, int status)
 	{
+		if (IsOnline (GetStatus (id)) && !IsOnline (status))
+			lastOnline [id] = DateTimeOffset.UtcNow;
 		users [id] = (DisplayName (id), status);
 		foreach (var e in endpoints.Where (e => e.LoggedIn).ToList ())
 			e.ReportUserStatus (id, status);

@@ -35,6 +35,62 @@ public class AddressBookTests
 	}
 
 	[Fact]
+	public void PeerKeptOutOfTheAddressBookIsKnownButNotInItUntilAdded ()
+	{
+		var other = new PeerStorage ();
+		other.AddNewPeer ("eve");
+		var eve = other.GetPeer ("eve");
+		var book = new PeerStorage ();
+
+		Assert.True (book.AddNotInABPeer (eve));
+		Assert.False (book.AddNotInABPeer (eve));
+		Assert.False (book.IsPeerInAb ("eve"));
+		Assert.Same (eve, book.GetPeer ("eve"));
+		Assert.Empty (book.ContactList!);
+		book.AddNewPeer ("eve");
+		Assert.True (book.IsPeerInAb ("eve"));
+		Assert.Equal ([eve], book.ContactList!);
+		Assert.False (book.AddNotInABPeer (eve));
+	}
+
+	[Fact]
+	public void WaitsLastUntilThePeerIsAddedOrDeleted ()
+	{
+		var book = new PeerStorage ();
+		book.WaitForAdd ("bob");
+		Assert.True (book.IsNeedWaitForAdd ("bob"));
+		Assert.False (book.IsNeedWaitForAdd ("ann"));
+		book.AddNewPeer ("bob");
+		Assert.False (book.IsNeedWaitForAdd ("bob"));
+
+		book.WaitForDelete ("bob");
+		Assert.True (book.IsNeedWaitForDelete ("bob"));
+		Assert.False (book.IsContactEditable ("bob"));
+		book.ResetDeleteWait ();
+		Assert.False (book.IsNeedWaitForDelete ("bob"));
+		Assert.True (book.IsContactEditable ("bob"));
+		book.WaitForDelete ("bob");
+		book.Delete ("bob");
+		Assert.False (book.IsNeedWaitForDelete ("bob"));
+	}
+
+	[Fact]
+	public void ImageOfContactsKeepsPeersWithTheStatusLessTheExcluded ()
+	{
+		server.AddUser ("bob", "Bob", Server.Online);
+		server.AddUser ("ann", "Ann", Server.Online);
+		server.AddUser ("eve", "Eve", Server.Offline);
+		var book = new PeerStorage ();
+		book.GetContacts ();
+		var (bob, ann) = (book.GetPeer ("bob"), book.GetPeer ("ann"));
+
+		Assert.Equal ([bob, ann], book.GetImageOfContacts (Server.Online).PeerList!);
+		Assert.Equal ([ann], book.GetImageOfContacts (["bob"], Server.Online).PeerList!);
+		Assert.Equal ([bob, ann], book.GetImageOfContacts (null, Server.Online).PeerList!);
+		Assert.Equal (3, book.ImageOfContacts.PeerList!.Count);
+	}
+
+	[Fact]
 	public void ContactStatusAndOnlineUsersCountOnlyPeersInTheAddressBook ()
 	{
 		server.AddUser ("ann@srv", "Ann", Server.Busy);

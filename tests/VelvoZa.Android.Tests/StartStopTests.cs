@@ -7,11 +7,18 @@ namespace VelvoZa.Android.Tests;
 class RecordingSdk : Com.Dalnotix.Sdk.FenvaNor
 {
 	public readonly List<(bool Connected, string? Host, int Port)> ServerStatus = new ();
+	public readonly List<(string? Event, int Error)> ServerStates = new ();
 
 	public override void OnServerStatus (bool connected, string? serverName, int serverPort)
 	{
 		ServerStatus.Add ((connected, serverName, serverPort));
 		base.OnServerStatus (connected, serverName, serverPort);
+	}
+
+	public override void ServerStateChanged (Com.VC.Data.Enums.ConnectionEvents? e, int error)
+	{
+		ServerStates.Add ((e?.ToString (), error));
+		base.ServerStateChanged (e, error);
 	}
 }
 
@@ -35,6 +42,7 @@ public class StartStopTests
 		Assert.Equal (2, sdk.ServerStatus.Count);
 		Assert.False (sdk.ServerStatus [1].Connected);
 		Assert.False (sdk.IsStarted);
+		Assert.Equal ([("CONNECTED", 0), ("DISCONNECTED", 0)], sdk.ServerStates);
 	}
 
 	[Fact]
@@ -44,6 +52,7 @@ public class StartStopTests
 		sdk.Start ("no-port, :80, host:notaport", false);
 
 		Assert.Equal ((false, "", 0), Assert.Single (sdk.ServerStatus));
+		Assert.Equal (("SERVER_NOT_FOUND", 1), Assert.Single (sdk.ServerStates));
 		Assert.False (sdk.IsConnectedToServer);
 	}
 }

@@ -78,5 +78,9 @@ public class Object : IJavaObject, IJavaPeerable
 		return (IJavaObject) Activator.CreateInstance (Vm.PeerType (o.Class, type), ctors, null, new object [] { handle, transfer }, null)!;
 	}
 
+	/// <summary>The Java object's toString.</summary>
+	public override string? ToString () =>
+		Handle == IntPtr.Zero ? base.ToString () : Vm.Text ((JavaObject?) Vm.CallVirtual (Vm.Deref (Handle)!, "toString.()Ljava/lang/String;"));
+
 	public static T? GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject => GetObject<T> (handle, transfer);
 }

@@ -7,7 +7,8 @@ namespace Jvm;
 /// <summary>
 /// The rows of the address book list. A title heads its section (recent calls, contacts, server search)
 /// and is named by its text; titles sort by their section's order, then by text. The history button
-/// belongs to the recent calls.
+/// belongs to the recent calls, the other buttons and the progress bar to the contacts: their group
+/// name is their section's TitleType.
 /// </summary>
 static class AddressBookItemClasses
 {
@@ -53,10 +54,11 @@ static class AddressBookItemClasses
 			.Static ("valueOf.(I)" + itemType, (_, a) => Vm.FindClass (Item + "$ItemType").StaticFields.Values.Cast<JavaObject> ().FirstOrDefault (t => (int) t.Value! == (int) a [0]!));
 		Vm.Define (Item);
 
-		Enum (Title + "$TitleType", "RECENT", "CONTACTS", "SERVER_SEARCH");
+		// A section's order is its ordinal.
+		Enum (Title + "$TitleType", "RECENT", "CONTACTS", "SERVER_SEARCH").Method ("getOrderValue.()I", (o, a) => o!.Value);
 		Vm.Define (Title, Item)
 			.Property ("title", Str, setter: false)
-			.Field ("titleType." + TitleType, null)
+			.Property ("titleType", TitleType, setter: false)
 			.Ctor ("(" + TitleType + Str + ")V", (o, a) => (o!.Fields ["titleType." + TitleType], o.Fields ["title." + Str]) = (a [0], a [1]))
 			.Method ("getGroupName.()" + Str, (o, a) => o!.Fields ["title." + Str])
 			.Method ("isRecent.()Z", (o, a) => TypeOf (o) == Constant (TitleType, "RECENT"))
@@ -71,11 +73,13 @@ static class AddressBookItemClasses
 				var name = NameOf ((JavaObject) o!.Fields ["type." + ButtonType]!);
 				return Vm.NewString (name [0] + name [1..].ToLowerInvariant ());
 			})
-			.Method ("isRecent.()Z", (o, a) => o!.Fields ["type." + ButtonType] == Constant (ButtonType, "HISTORY"));
+			.Method ("isRecent.()Z", (o, a) => o!.Fields ["type." + ButtonType] == Constant (ButtonType, "HISTORY"))
+			.Method ("getGroupName.()" + Str, (o, a) => Vm.NewString ((bool) Vm.CallVirtual (o!, "isRecent.()Z")! ? "RECENT" : "CONTACTS"));
 
 		// The progress bar shows loading; it never belongs to the recent calls.
 		Vm.Define ("com/vc/data/contacts/ABProgressBar", Item)
 			.Ctor ("()V", (o, a) => null)
-			.Method ("isRecent.()Z", (o, a) => false);
+			.Method ("isRecent.()Z", (o, a) => false)
+			.Method ("getGroupName.()" + Str, (o, a) => Vm.NewString ("CONTACTS"));
 	}
 }

@@ -43,10 +43,13 @@ static class ConferencePeerClasses
 	static int Rank (JavaObject p) =>
 		Flag (p, "prPending") || Flag (p, "prNotInConference") ? 4 : Role (p) == Leader ? 0 : Role (p) == Speaker ? 1 : Flag (p, "prRequestPodium") ? 2 : 3;
 
+	/// <summary>The id as peers compare by it: lower case.</summary>
+	static string? Normalized (JavaObject p) => Vm.Text ((JavaObject?) p.Fields ["peerId." + Str])?.ToLowerInvariant ();
+
 	static int Compare (JavaObject a, JavaObject b)
 	{
 		var c = Rank (a).CompareTo (Rank (b));
-		return c != 0 ? c : string.Compare (PeerId (a), PeerId (b), StringComparison.OrdinalIgnoreCase);
+		return c != 0 ? c : string.CompareOrdinal (Normalized (a), Normalized (b));
 	}
 
 	/// <summary>The peers in participant order, each pair compared through compareTo.</summary>
@@ -67,7 +70,7 @@ static class ConferencePeerClasses
 	}
 
 	/// <summary>The user logged in on the SDK (FenvaNor.getInstance ().getMyId ()); empty when none is.</summary>
-	static string MyId ()
+	internal static string MyId ()
 	{
 		var sdk = (JavaObject) Vm.CallStatic (Vm.FindClass ("com/dalnotix/sdk/FenvaNor"), "getInstance.()Lcom/dalnotix/sdk/FenvaNor;", [])!;
 		return Vm.Text ((JavaObject?) Vm.CallVirtual (sdk, "getMyId.()" + Str)) ?? "";
@@ -114,8 +117,14 @@ static class ConferencePeerClasses
 	internal static void Define ()
 	{
 		Vm.Define (Peer)
-			.Property ("peerId", Str, setter: false)
+			.Property ("peerId", Str)
 			.Property ("group", GroupType)
+			.Property ("broadcast", "Z", setter: false)
+			.Property ("dataTrackEnabled", "Z", setter: false)
+			.Property ("desktopSharingFlag", "Z", setter: false)
+			.Property ("slideShowFlag", "Z", setter: false)
+			.Method ("getNormalizedPeerId.()" + Str, (o, a) => Vm.NewString (Normalized (o!)))
+			.Ctor ("()V", (o, a) => null)
 			.Field ("role.I", 0).Field ("prNotInConference.Z", false).Field ("prPending.Z", false).Field ("prRequestPodium.Z", false)
 			.Ctor ("(" + Str + ")V", (o, a) => o!.Fields ["peerId." + Str] = a [0])
 			.Ctor ("(" + Str + "I)V", (o, a) => (o!.Fields ["peerId." + Str], o.Fields ["role.I"]) = (a [0], a [1]))

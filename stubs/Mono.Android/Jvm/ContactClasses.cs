@@ -33,6 +33,13 @@ static class ContactClasses
 		return c;
 	}
 
+	/// <summary>A URI from its text; null for null.</summary>
+	static JavaObject? Uri (object? text) => Vm.Text ((JavaObject?) text) is string s ? new JavaObject (Vm.FindClass ("android/net/Uri"), s) : null;
+
+	/// <summary>A photo id from its text, as a java/lang/Long; null for null or empty text.</summary>
+	static JavaObject? PhotoId (object? text) =>
+		Vm.Text ((JavaObject?) text) is { Length: > 0 } s ? new JavaObject (Vm.FindClass ("java/lang/Long"), long.Parse (s)) : null;
+
 	static object? AddPhone (JavaObject o, object? number)
 	{
 		Items (o, "phoneNumberList").Add ((JavaObject?) number);
@@ -60,9 +67,18 @@ static class ContactClasses
 			.Property ("group", "L" + Group + ";")
 			.Property ("phoneNumberList", Set, setter: false)
 			.Property ("emailList", Set, setter: false)
+			.Property ("lookupKey", Str)
+			.Property ("photoId", "Ljava/lang/Long;")
+			.Property ("photoUri", "Landroid/net/Uri;")
+			.Property ("photoThumbnailUri", "Landroid/net/Uri;")
 			.Field ("hasPhoneNumber.Z", false)
 			.Ctor ("(J)V", (o, a) => NewContact (o!, a [0]))
+			.Ctor ("(" + Str + ")V", (o, a) => NewContact (o!, long.Parse (Vm.Text ((JavaObject?) a [0])!)))
 			.Method ("hasPhoneNumber.()Z", (o, a) => o!.Fields ["hasPhoneNumber.Z"])
+			.Method ("setHasPhoneNumber.(Z)V", (o, a) => o!.Fields ["hasPhoneNumber.Z"] = a [0])
+			.Method ("setPhotoId.(" + Str + ")V", (o, a) => o!.Fields ["photoId.Ljava/lang/Long;"] = PhotoId (a [0]))
+			.Method ("setPhotoUri.(" + Str + ")V", (o, a) => o!.Fields ["photoUri.Landroid/net/Uri;"] = Uri (a [0]))
+			.Method ("setPhotoThumbnailUri.(" + Str + ")V", (o, a) => o!.Fields ["photoThumbnailUri.Landroid/net/Uri;"] = Uri (a [0]))
 			.Method ("addPhoneNumber.(" + Str + ")V", (o, a) => AddPhone (o!, a [0]))
 			.Method ("clearPhones.()V", (o, a) => ClearPhones (o!))
 			// The single number is the only one a contact has; with none or several there is none.

@@ -13,6 +13,9 @@ namespace Jvm;
 public static class FenvaNorClass
 {
 	const string Name = "com/dalnotix/sdk/FenvaNor", Device = "Lcom/dalnotix/sdk/data/AudioDeviceInfo;";
+	const string Events = "com/vc/data/enums/ConnectionEvents", Event = "L" + Events + ";";
+	/// <summary>The error code serverStateChanged reports when a server list holds no valid server.</summary>
+	const int NoServerError = 1;
 
 	/// <summary>What one FenvaNor object keeps besides its fields: the session, audio devices, users and screen.</summary>
 	public sealed class State
@@ -49,6 +52,9 @@ public static class FenvaNorClass
 
 	static State S (JavaObject? o) => (State) o!.Value!;
 
+	/// <summary>The session of the SDK object getInstance returns.</summary>
+	internal static Endpoint Instance () => E ((JavaObject) Vm.CallStatic (c, "getInstance.()L" + Name + ";", [])!);
+
 	static Endpoint E (JavaObject? o) => S (o).Endpoint;
 
 	static string? Str (object? a) => Vm.Text ((JavaObject?) a);
@@ -61,6 +67,9 @@ public static class FenvaNorClass
 
 	internal static void Define ()
 	{
+		var events = Vm.Define (Events, "java/lang/Enum");
+		foreach (var e in new [] { "CONNECTED", "DISCONNECTED", "SERVER_NOT_FOUND" })
+			events.StaticField (e + "." + Event, new JavaObject (events));
 		c = Vm.Define (Name);
 		foreach (var flag in new [] { "castVideoWindows", "defaultAudioEnabled", "defaultCameraEnabled", "defaultSpeakerEnabled", "isAudioEnabled", "isCameraEnabled", "isSpeakerMute" })
 			c.StaticField (flag + ".Z", false);
@@ -72,8 +81,9 @@ public static class FenvaNorClass
 			.Static ("getInstance.()Lcom/dalnotix/sdk/FenvaNor;", (_, a) => newest ?? Vm.New (Name))
 			// A1 start and stop
 			.Method ("registerApp.(Landroid/app/Application;)V", (o, a) => RegisterApp (o!, (JavaObject?) a [0]))
-			.Method ("start.(Z)V", (o, a) => { E (o).Start (Vm.Text ((JavaObject?) c.StaticFields ["serverList.Ljava/lang/String;"])); return null; })
-			.Method ("start.(Ljava/lang/String;Z)V", (o, a) => { E (o).Start (Str (a [0])); return null; })
+			.Property ("needCheckPermission", "Z", setter: false)
+			.Method ("start.(Z)V", (o, a) => Start (o!, Vm.Text ((JavaObject?) c.StaticFields ["serverList.Ljava/lang/String;"]), a [0]))
+			.Method ("start.(Ljava/lang/String;Z)V", (o, a) => Start (o!, Str (a [0]), a [1]))
 			.Method ("stop.()V", (o, a) => { E (o).Stop (); return null; })
 			.Method ("isStarted.()Z", (o, a) => E (o).Started)
 			.Method ("isConnectedToServer.()Z", (o, a) => E (o).Connected)
@@ -135,7 +145,7 @@ public static class FenvaNorClass
 			.Method ("parseProtocolLink.(Landroid/content/Context;Ljava/lang/String;)V", (o, a) => E (o).ParseProtocolLink (Str (a [1])));
 		// Callbacks: the Java bodies do nothing; a C# subclass overrides them.
 		foreach (var key in new [] {
-			"onServerStatus.(ZLjava/lang/String;I)V", "onLogin.(ZLjava/lang/String;)V", "onLogout.()V",
+			"onServerStatus.(ZLjava/lang/String;I)V", "serverStateChanged.(" + Event + "I)V", "onLogin.(ZLjava/lang/String;)V", "onLogout.()V",
 			"onInvite.(Ljava/lang/String;)V", "onAccept.(Ljava/lang/String;)V", "reject.(Ljava/lang/String;)V",
 			"rejectByTimeout.(Ljava/lang/String;)V", "recordRequest.(Ljava/lang/String;)V", "startConference.()V", "endConference.()V",
 			"onChatMessageReceived.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V",
@@ -149,7 +159,12 @@ public static class FenvaNorClass
 		var e = new Endpoint ();
 		o.Value = new State (e);
 		newest = o;
-		e.ServerStatus += (connected, host, port) => Vm.CallVirtual (o, "onServerStatus.(ZLjava/lang/String;I)V", connected, Vm.NewString (host), port);
+		e.ServerStatus += (connected, host, port) => {
+			Vm.CallVirtual (o, "onServerStatus.(ZLjava/lang/String;I)V", connected, Vm.NewString (host), port);
+			// Not connected while started: the list held no valid server.
+			var state = connected ? "CONNECTED" : e.Started ? "SERVER_NOT_FOUND" : "DISCONNECTED";
+			Vm.CallVirtual (o, "serverStateChanged.(" + Event + "I)V", Vm.FindClass (Events).StaticFields [state + "." + Event], state == "SERVER_NOT_FOUND" ? NoServerError : 0);
+		};
 		e.Login += (ok, user) => {
 			if (ok)
 				UpdateContactList (o);
@@ -166,6 +181,14 @@ public static class FenvaNorClass
 		e.ChatReceived += (from, name, text, to) => Vm.CallVirtual (o, "onChatMessageReceived.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V",
 			Vm.NewString (from), Vm.NewString (name), Vm.NewString (text), Vm.NewString (to));
 		e.UserStatus += (user, status) => Vm.CallVirtual (o, "updateUserStatus.(Ljava/lang/String;I)V", Vm.NewString (user), status);
+		return null;
+	}
+
+	/// <summary>Starts with a server list, keeping whether the app asked to check permissions.</summary>
+	static object? Start (JavaObject o, string? serverList, object? checkPermissions)
+	{
+		o.Fields ["needCheckPermission.Z"] = checkPermissions;
+		E (o).Start (serverList);
 		return null;
 	}
 

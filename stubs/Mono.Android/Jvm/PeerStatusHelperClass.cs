@@ -1,5 +1,7 @@
 // Stand-in for the SDK's Java classes com/vc/data/contacts/PeerStatusHelper, PeerStatusInfo and PeerInfo: status rules over the server's presence.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ConferenceServer;
@@ -7,9 +9,9 @@ using ConferenceServer;
 namespace Jvm;
 
 /// <summary>
-/// Presence numbers come from the server. The extended status of a peer (away, do not disturb, in the
-/// cloud, description, device type) is kept per server as text under the PeerStatusHelper keys; it is
-/// set through PeerStorage.updateExtStatus.
+/// Presence numbers, and when a peer was last online, come from the server. The extended status of a
+/// peer (away, do not disturb, in the cloud, description, device type) is kept per server as text under
+/// the PeerStatusHelper keys; it is set through PeerStorage.updateExtStatus.
 /// </summary>
 static class PeerStatusHelperClass
 {
@@ -92,9 +94,26 @@ static class PeerStatusHelperClass
 
 	static string Id (object? a) => Vm.Text ((JavaObject?) a)!;
 
+	/// <summary>When the peer was last seen online, in Java milliseconds; 0 when never.</summary>
+	static long LastActive (string id) => Server.Current.LastOnline (id)?.ToUnixTimeMilliseconds () ?? 0;
+
+	/// <summary>The status description, else when the peer was last active (UTC); null when neither is known.</summary>
+	static string? DescOrActiveTime (string id) => Ext (id).GetValueOrDefault (StatusDescription) is { Length: > 0 } desc ? desc
+		: LastActive (id) is > 0 and var t ? DateTimeOffset.FromUnixTimeMilliseconds (t).ToString ("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture) : null;
+
 	internal static void Define ()
 	{
 		Vm.Define (Name)
+			.Ctor ("()V", (o, a) => null)
+			.Static ("getStatusDesc.(Ljava/lang/String;)Ljava/lang/String;", (_, a) => Vm.NewString (Ext (Id (a [0])).GetValueOrDefault (StatusDescription)))
+			.Static ("getDeviceTypeStatus.(Ljava/lang/String;)I", (_, a) => Device (Id (a [0])))
+			.Static ("lastActiveTime.(Ljava/lang/String;)J", (_, a) => LastActive (Id (a [0])))
+			.Static ("getPeerStatusDescActiveTime.(Ljava/lang/String;)Ljava/lang/String;", (_, a) => Vm.NewString (DescOrActiveTime (Id (a [0]))))
+			.Method ("clearDeviceTypeStatus.(Ljava/lang/String;)V", (o, a) => Ext (Id (a [0])).Remove (StatusDeviceType))
+			.Method ("clearInCloudStatus.(Ljava/lang/String;)V", (o, a) => Ext (Id (a [0])) [StatusInCloud] = InCloudOffline)
+			// The logged-in user is on this Android device.
+			.Method ("setDeviceTypeStatus.()V", (o, a) => Ext (ConferencePeerClasses.MyId ()) [StatusDeviceType] = DeviceAndroid.ToString ())
+			.Method ("getMyProfileStatusInfo.()L" + Info + ";", (o, a) => StatusInfo (Server.Current.GetStatus (ConferencePeerClasses.MyId ()), ConferencePeerClasses.MyId ()))
 			.Static ("isAway.(ILjava/lang/String;)Z", (_, a) => IsAway ((int) a [0]!, Id (a [1])))
 			.Static ("isDND.(ILjava/lang/String;)Z", (_, a) => IsDnd ((int) a [0]!, Id (a [1])))
 			.Static ("isInCloud.(ILjava/lang/String;)Z", (_, a) => IsInCloud ((int) a [0]!, Id (a [1])))
@@ -102,8 +121,8 @@ static class PeerStatusHelperClass
 			.Static ("getStatusInfoInstance.(ILjava/lang/String;)L" + Info + ";", (_, a) => StatusInfo ((int) a [0]!, Id (a [1])))
 			.Static ("getBaseStatus.(L" + Info + ";)I", (_, a) => BaseStatus ((JavaObject) a [0]!));
 		Vm.Define (Info)
-			.Property ("peerStatus", Status, setter: false)
-			.Property ("statusDesc", "Ljava/lang/String;", setter: false)
+			.Property ("peerStatus", Status)
+			.Property ("statusDesc", "Ljava/lang/String;")
 			.Property ("statusDeviceType", "I", setter: false)
 			.Ctor ("(" + Status + "Ljava/lang/String;I)V", (o, a) => {
 				(o!.Fields ["peerStatus." + Status], o.Fields ["statusDesc.Ljava/lang/String;"], o.Fields ["statusDeviceType.I"]) = (a [0], a [1], a [2]);
@@ -111,6 +130,7 @@ static class PeerStatusHelperClass
 			});
 		// A conference holder is a peer whose presence is MULTIHOST (hosting a conference).
 		Vm.Define ("com/vc/data/contacts/PeerInfo")
+			.Ctor ("()V", (o, a) => null)
 			.Static ("isConferenceHolder.(Ljava/lang/String;)Z", (_, a) => Server.Current.GetStatus (Id (a [0])) == Number ("MULTIHOST"));
 	}
 }

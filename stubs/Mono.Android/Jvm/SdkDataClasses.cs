@@ -1,4 +1,4 @@
-// Stand-in for the SDK's Java data classes com/dalnotix/sdk/data/*: audio devices, self view and extra buttons.
+// Stand-in for the SDK's Java data classes com/dalnotix/sdk/data/*: audio devices, self view and extra buttons; and its BuildConfig.
 namespace Jvm;
 
 static class SdkDataClasses
@@ -12,6 +12,8 @@ static class SdkDataClasses
 
 	internal static void Define ()
 	{
+		Vm.Define ("com/dalnotix/sdk/BuildConfig").Ctor ("()V", (o, a) => null);
+
 		Vm.Define ("com/dalnotix/sdk/data/AudioDeviceInfo")
 			.Property ("deviceName", "Ljava/lang/String;", setter: false)
 			.Property ("iconResource", "I", setter: false)
