@@ -82,7 +82,7 @@ public class AddressBookTests
 		server.AddUser ("eve", "Eve", Server.Offline);
 		var book = new PeerStorage ();
 		book.GetContacts ();
-		var (bob, ann) = (book.GetPeer ("bob"), book.GetPeer ("ann"));
+		var (bob, ann) = (book.GetPeer ("bob")!, book.GetPeer ("ann")!);
 
 		Assert.Equal ([bob, ann], book.GetImageOfContacts (Server.Online).PeerList!);
 		Assert.Equal ([ann], book.GetImageOfContacts (["bob"], Server.Online).PeerList!);

@@ -15,25 +15,7 @@ static class AddressBookItemClasses
 	const string Item = "com/vc/data/contacts/AddressBookItem", Title = "com/vc/data/contacts/ABTitle", Button = "com/vc/data/contacts/ABButton";
 	const string Str = "Ljava/lang/String;", TitleType = "L" + Title + "$TitleType;", ButtonType = "L" + Button + "$Type;";
 
-	/// <summary>A Java enum: its constants (each with its ordinal as <see cref="JavaObject.Value"/>), valueOf and values.</summary>
-	static JavaClass Enum (string name, params string [] constants)
-	{
-		var type = "L" + name + ";";
-		var c = Vm.Define (name, "java/lang/Enum");
-		var array = Vm.Define ("[" + type);
-		var all = constants.Select ((n, i) => new JavaObject (c, i)).ToArray ();
-		for (int i = 0; i < all.Length; i++)
-			c.StaticField (constants [i] + "." + type, all [i]);
-		return c.Static ("valueOf.(" + Str + ")" + type, (_, a) => {
-				var i = Array.IndexOf (constants, Vm.Text ((JavaObject?) a [0]));
-				return i >= 0 ? all [i] : throw new ArgumentException ($"No enum constant {name.Replace ('/', '.').Replace ('$', '.')}.{Vm.Text ((JavaObject?) a [0])}");
-			})
-			.Static ("values.()[" + type, (_, a) => new JavaObject (array, all.Clone ()));
-	}
-
 	static JavaObject Constant (string type, string name) => (JavaObject) Vm.FindClass (type [1..^1]).StaticFields [name + "." + type]!;
-
-	static string NameOf (JavaObject constant) => constant.Class.StaticFields.First (f => f.Value == constant).Key.Split ('.') [0];
 
 	static JavaObject TypeOf (JavaObject? title) => (JavaObject) title!.Fields ["titleType." + TitleType]!;
 
@@ -49,13 +31,13 @@ static class AddressBookItemClasses
 	{
 		// An item type's value is its ordinal; valueOf of any other number is null.
 		var itemType = "L" + Item + "$ItemType;";
-		Enum (Item + "$ItemType", "CALL", "CHAT", "CHAT_MULTIRECIPIENT", "CONFERENCE_MULTI", "GROUP", "AB_TITLE", "AB_BTN", "LOADING", "SEARCH", "SEARCH_PLACEHOLDER")
+		Builtins.Enum (Item + "$ItemType", "CALL", "CHAT", "CHAT_MULTIRECIPIENT", "CONFERENCE_MULTI", "GROUP", "AB_TITLE", "AB_BTN", "LOADING", "SEARCH", "SEARCH_PLACEHOLDER")
 			.Method ("getValue.()I", (o, a) => o!.Value)
 			.Static ("valueOf.(I)" + itemType, (_, a) => Vm.FindClass (Item + "$ItemType").StaticFields.Values.Cast<JavaObject> ().FirstOrDefault (t => (int) t.Value! == (int) a [0]!));
 		Vm.Define (Item);
 
 		// A section's order is its ordinal.
-		Enum (Title + "$TitleType", "RECENT", "CONTACTS", "SERVER_SEARCH").Method ("getOrderValue.()I", (o, a) => o!.Value);
+		Builtins.Enum (Title + "$TitleType", "RECENT", "CONTACTS", "SERVER_SEARCH").Method ("getOrderValue.()I", (o, a) => o!.Value);
 		Vm.Define (Title, Item)
 			.Property ("title", Str, setter: false)
 			.Property ("titleType", TitleType, setter: false)
@@ -64,13 +46,13 @@ static class AddressBookItemClasses
 			.Method ("isRecent.()Z", (o, a) => TypeOf (o) == Constant (TitleType, "RECENT"))
 			.Method ("compareTo.(L" + Title + ";)I", (o, a) => CompareTitles (o!, (JavaObject) a [0]!));
 
-		Enum (Button + "$Type", "DIRECTORY", "HISTORY", "INVITE");
+		Builtins.Enum (Button + "$Type", "DIRECTORY", "HISTORY", "INVITE");
 		Vm.Define (Button, Item)
 			.Property ("type", ButtonType, setter: false)
 			.Ctor ("(" + ButtonType + ")V", (o, a) => o!.Fields ["type." + ButtonType] = a [0])
 			// The text names the button's type: "Directory", "History", "Invite".
 			.Method ("getText.()" + Str, (o, a) => {
-				var name = NameOf ((JavaObject) o!.Fields ["type." + ButtonType]!);
+				var name = Builtins.NameOf ((JavaObject) o!.Fields ["type." + ButtonType]!);
 				return Vm.NewString (name [0] + name [1..].ToLowerInvariant ());
 			})
 			.Method ("isRecent.()Z", (o, a) => o!.Fields ["type." + ButtonType] == Constant (ButtonType, "HISTORY"))

@@ -1,4 +1,5 @@
 // Stand-in for the Java platform classes the binding reaches: java.lang, java.util and android.* basics.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -7,7 +8,27 @@ namespace Jvm;
 
 static class Builtins
 {
-	const string ToStringKey = "toString.()Ljava/lang/String;";
+	const string ToStringKey = "toString.()Ljava/lang/String;", Str = "Ljava/lang/String;";
+
+	/// <summary>The name of a Java enum constant.</summary>
+	internal static string NameOf (JavaObject constant) => constant.Class.StaticFields.First (f => f.Value == constant).Key.Split ('.') [0];
+
+	/// <summary>A Java enum: its constants (each with its ordinal as <see cref="JavaObject.Value"/>), valueOf and values.</summary>
+	internal static JavaClass Enum (string name, params string [] constants)
+	{
+		var type = "L" + name + ";";
+		var c = Vm.Define (name, "java/lang/Enum");
+		var array = Vm.Define ("[" + type);
+		var all = constants.Select ((n, i) => new JavaObject (c, i)).ToArray ();
+		for (int i = 0; i < all.Length; i++)
+			c.StaticField (constants [i] + "." + type, all [i]);
+		return c.Static ("valueOf.(" + Str + ")" + type, (_, a) => {
+				var i = Array.IndexOf (constants, Vm.Text ((JavaObject?) a [0]));
+				return i >= 0 ? all [i] : throw new ArgumentException ($"No enum constant {name.Replace ('/', '.').Replace ('$', '.')}.{Vm.Text ((JavaObject?) a [0])}");
+			})
+			.Static ("values.()[" + type, (_, a) => new JavaObject (array, all.Clone ()));
+	}
+
 
 	internal static void Define ()
 	{
@@ -16,7 +37,7 @@ static class Builtins
 			.Method (ToStringKey, (o, a) => Vm.NewString (o!.Class.Name.Replace ('/', '.') + "@" + RuntimeHelpers.GetHashCode (o).ToString ("x")));
 		Vm.Define ("java/lang/Class");
 		Vm.Define ("java/lang/String").Method (ToStringKey, (o, a) => o);
-		Vm.Define ("java/lang/Enum").Method (ToStringKey, (o, a) => Vm.NewString (o!.Class.StaticFields.First (f => f.Value == o).Key.Split ('.') [0]));
+		Vm.Define ("java/lang/Enum").Method (ToStringKey, (o, a) => Vm.NewString (NameOf (o!)));
 		Vm.Define ("java/lang/Long").Method (ToStringKey, (o, a) => Vm.NewString (o!.Value!.ToString ()));
 		Vm.Define ("[Ljava/lang/Object;");
 		Vm.Define ("java/util/ArrayList").Ctor ("()V", (o, a) => o!.Value = new List<JavaObject?> ());

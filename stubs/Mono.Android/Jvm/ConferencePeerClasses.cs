@@ -44,7 +44,7 @@ static class ConferencePeerClasses
 		Flag (p, "prPending") || Flag (p, "prNotInConference") ? 4 : Role (p) == Leader ? 0 : Role (p) == Speaker ? 1 : Flag (p, "prRequestPodium") ? 2 : 3;
 
 	/// <summary>The id as peers compare by it: lower case.</summary>
-	static string? Normalized (JavaObject p) => Vm.Text ((JavaObject?) p.Fields ["peerId." + Str])?.ToLowerInvariant ();
+	static string? Normalized (JavaObject p) => PeerId (p)?.ToLowerInvariant ();
 
 	static int Compare (JavaObject a, JavaObject b)
 	{
@@ -72,8 +72,7 @@ static class ConferencePeerClasses
 	/// <summary>The user logged in on the SDK (FenvaNor.getInstance ().getMyId ()); empty when none is.</summary>
 	internal static string MyId ()
 	{
-		var sdk = (JavaObject) Vm.CallStatic (Vm.FindClass ("com/dalnotix/sdk/FenvaNor"), "getInstance.()Lcom/dalnotix/sdk/FenvaNor;", [])!;
-		return Vm.Text ((JavaObject?) Vm.CallVirtual (sdk, "getMyId.()" + Str)) ?? "";
+		return Vm.Text ((JavaObject?) Vm.CallVirtual (FenvaNorClass.Instance (), "getMyId.()" + Str)) ?? "";
 	}
 
 	static object? Update (JavaObject o)

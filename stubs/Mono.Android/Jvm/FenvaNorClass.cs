@@ -52,8 +52,11 @@ public static class FenvaNorClass
 
 	static State S (JavaObject? o) => (State) o!.Value!;
 
+	/// <summary>The SDK object getInstance returns.</summary>
+	internal static JavaObject Instance () => (JavaObject) Vm.CallStatic (c, "getInstance.()L" + Name + ";", [])!;
+
 	/// <summary>The session of the SDK object getInstance returns.</summary>
-	internal static Endpoint Instance () => E ((JavaObject) Vm.CallStatic (c, "getInstance.()L" + Name + ";", [])!);
+	internal static Endpoint InstanceEndpoint () => E (Instance ());
 
 	static Endpoint E (JavaObject? o) => S (o).Endpoint;
 
@@ -67,9 +70,7 @@ public static class FenvaNorClass
 
 	internal static void Define ()
 	{
-		var events = Vm.Define (Events, "java/lang/Enum");
-		foreach (var e in new [] { "CONNECTED", "DISCONNECTED", "SERVER_NOT_FOUND" })
-			events.StaticField (e + "." + Event, new JavaObject (events));
+		Builtins.Enum (Events, "CONNECTED", "DISCONNECTED", "SERVER_NOT_FOUND");
 		c = Vm.Define (Name);
 		foreach (var flag in new [] { "castVideoWindows", "defaultAudioEnabled", "defaultCameraEnabled", "defaultSpeakerEnabled", "isAudioEnabled", "isCameraEnabled", "isSpeakerMute" })
 			c.StaticField (flag + ".Z", false);

@@ -25,17 +25,9 @@ public static class PeerStatusClass
 
 	internal static void Define ()
 	{
-		var c = Vm.Define (Name, "java/lang/Enum");
-		var array = Vm.Define ("[" + Type);
-		constants = names.Select ((n, i) => new JavaObject (c, i)).ToArray ();
-		for (int i = 0; i < names.Length; i++)
-			c.StaticField (names [i] + "." + Type, constants [i]);
+		var c = Builtins.Enum (Name, names);
+		constants = names.Select (n => (JavaObject) c.StaticFields [n + "." + Type]!).ToArray ();
 		c.Method ("toInt.()I", (o, a) => o!.Value)
-			.Static ("getType.(I)" + Type, (_, a) => Of ((int) a [0]!))
-			.Static ("valueOf.(Ljava/lang/String;)" + Type, (_, a) => {
-				var i = Array.IndexOf (names, Vm.Text ((JavaObject?) a [0]));
-				return i >= 0 ? constants [i] : throw new ArgumentException ($"No enum constant com.vc.data.enums.PeerStatus.{Vm.Text ((JavaObject?) a [0])}");
-			})
-			.Static ("values.()[" + Type, (_, a) => new JavaObject (array, constants.Clone ()));
+			.Static ("getType.(I)" + Type, (_, a) => Of ((int) a [0]!));
 	}
 }

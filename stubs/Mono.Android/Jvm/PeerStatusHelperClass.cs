@@ -49,8 +49,6 @@ static class PeerStatusHelperClass
 	/// <summary>The PeerStatus constant <paramref name="name"/>.</summary>
 	internal static JavaObject PeerStatus (string name) => (JavaObject) Vm.FindClass ("com/vc/data/enums/PeerStatus").StaticFields [name + "." + Status]!;
 
-	static string NameOf (JavaObject constant) => constant.Class.StaticFields.First (f => f.Value == constant).Key.Split ('.') [0];
-
 	static int Number (string name) => (int) PeerStatus (name).Value!;
 
 	static bool Flag (string id, string key) => Ext (id).GetValueOrDefault (key) == "1";
@@ -84,7 +82,7 @@ static class PeerStatusHelperClass
 	static int BaseStatus (JavaObject info)
 	{
 		var s = (JavaObject) Vm.CallVirtual (info, "getPeerStatus.()" + Status)!;
-		return NameOf (s) switch {
+		return Builtins.NameOf (s) switch {
 			"ONLINE_PHONE" or "ONLINE_SIP" or "AWAY" or "DND" => Server.Online,
 			"MULTIHOST" or "BUSY_PHONE" or "BUSY_SIP" => Server.Busy,
 			"IN_CLOUD" => Server.Offline,
@@ -113,7 +111,10 @@ static class PeerStatusHelperClass
 			.Method ("clearInCloudStatus.(Ljava/lang/String;)V", (o, a) => Ext (Id (a [0])) [StatusInCloud] = InCloudOffline)
 			// The logged-in user is on this Android device.
 			.Method ("setDeviceTypeStatus.()V", (o, a) => Ext (ConferencePeerClasses.MyId ()) [StatusDeviceType] = DeviceAndroid.ToString ())
-			.Method ("getMyProfileStatusInfo.()L" + Info + ";", (o, a) => StatusInfo (Server.Current.GetStatus (ConferencePeerClasses.MyId ()), ConferencePeerClasses.MyId ()))
+			.Method ("getMyProfileStatusInfo.()L" + Info + ";", (o, a) => {
+				var me = ConferencePeerClasses.MyId ();
+				return StatusInfo (Server.Current.GetStatus (me), me);
+			})
 			.Static ("isAway.(ILjava/lang/String;)Z", (_, a) => IsAway ((int) a [0]!, Id (a [1])))
 			.Static ("isDND.(ILjava/lang/String;)Z", (_, a) => IsDnd ((int) a [0]!, Id (a [1])))
 			.Static ("isInCloud.(ILjava/lang/String;)Z", (_, a) => IsInCloud ((int) a [0]!, Id (a [1])))

@@ -94,7 +94,7 @@ static class PeerStorageClass
 	/// <summary>In a conference, its other party joins the interlocutors; out of one, there are none.</summary>
 	static JavaObject UpdateInterlocutors ()
 	{
-		var sdk = FenvaNorClass.Instance ();
+		var sdk = FenvaNorClass.InstanceEndpoint ();
 		if (!sdk.InConference)
 			InterlocutorIds.Clear ();
 		else if (sdk.Peer is string peer && !InterlocutorIds.Contains (peer))
