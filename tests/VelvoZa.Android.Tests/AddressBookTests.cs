@@ -106,6 +106,16 @@ public class AddressBookTests
 		Assert.Empty (book.OnlineUsers);
 	}
 
+	[Fact]
+	public void StatusesHandedInABatchBecomeEachPeersStatus ()
+	{
+		server.AddUser ("ann@srv", "Ann", Server.Online);
+		var book = new PeerStorage ();
+		book.UpdateStatuses (new Dictionary<string, Java.Lang.Integer?> { ["ann@srv"] = new (Server.Busy), ["bob@srv"] = new (Server.Online) });
+		Assert.Equal (Server.Busy, book.GetPeerStatus ("ann@srv"));
+		Assert.Equal (Server.Online, book.GetPeerStatus ("bob@srv"));
+	}
+
 	[Theory]
 	[InlineData (Server.Online, PeerStatusHelper.DeviceAndroid, "ONLINE_PHONE")]
 	[InlineData (Server.Online, PeerStatusHelper.DeviceSip, "ONLINE_SIP")]

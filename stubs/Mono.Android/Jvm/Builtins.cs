@@ -38,13 +38,16 @@ static class Builtins
 		Vm.Define ("java/lang/Class");
 		Vm.Define ("java/lang/String").Method (ToStringKey, (o, a) => o);
 		Vm.Define ("java/lang/Enum").Method (ToStringKey, (o, a) => Vm.NewString (NameOf (o!)));
-		Vm.Define ("java/lang/Long").Method (ToStringKey, (o, a) => Vm.NewString (o!.Value!.ToString ()));
+		JavaMethod number = (o, a) => Vm.NewString (o!.Value!.ToString ());
+		Vm.Define ("java/lang/Integer").Ctor ("(I)V", (o, a) => o!.Value = a [0]).Method (ToStringKey, number);
+		Vm.Define ("java/lang/Long").Ctor ("(J)V", (o, a) => o!.Value = a [0]).Method (ToStringKey, number);
 		Vm.Define ("[Ljava/lang/Object;");
 		Vm.Define ("java/util/ArrayList").Ctor ("()V", (o, a) => o!.Value = new List<JavaObject?> ());
 		Vm.Define ("java/util/HashSet");
 		Vm.Define ("java/util/HashMap");
 		Vm.Define ("android/content/Context");
 		Vm.Define ("android/app/Application", "android/content/Context").Ctor ("()V", (o, a) => null);
-		Vm.Define ("android/net/Uri").Method (ToStringKey, (o, a) => Vm.NewString ((string) o!.Value!));
+		Vm.Define ("android/net/Uri").Method (ToStringKey, (o, a) => Vm.NewString ((string) o!.Value!))
+			.Static ("parse.(" + Str + ")Landroid/net/Uri;", (_, a) => new JavaObject (Vm.FindClass ("android/net/Uri"), Vm.Text ((JavaObject?) a [0])));
 	}
 }
