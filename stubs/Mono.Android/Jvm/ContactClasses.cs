@@ -33,12 +33,12 @@ static class ContactClasses
 		return c;
 	}
 
-	/// <summary>A URI from its text; null for null.</summary>
-	static JavaObject? Uri (object? text) => Vm.Text ((JavaObject?) text) is string s ? new JavaObject (Vm.FindClass ("android/net/Uri"), s) : null;
+	/// <summary>A URI parsed from its text; null for null.</summary>
+	static object? Uri (object? text) => text is null ? null : Vm.CallStatic (Vm.FindClass ("android/net/Uri"), "parse.(" + Str + ")Landroid/net/Uri;", [text]);
 
 	/// <summary>A photo id from its text, as a java/lang/Long; null for null or empty text.</summary>
 	static JavaObject? PhotoId (object? text) =>
-		Vm.Text ((JavaObject?) text) is { Length: > 0 } s ? new JavaObject (Vm.FindClass ("java/lang/Long"), long.Parse (s)) : null;
+		Vm.Text ((JavaObject?) text) is { Length: > 0 } s ? Vm.New ("java/lang/Long", "(J)V", long.Parse (s)) : null;
 
 	static object? AddPhone (JavaObject o, object? number)
 	{
