@@ -207,6 +207,9 @@ public class AddressBookTests
 		holder.AddEmail ("b@mail");
 
 		Assert.Equal ("a@mail, b@mail", holder.EmailStr);
+		var emails = new List<string> { "old@mail" };
+		holder.CopyEmailsToList (emails);
+		Assert.Equal (["old@mail", "a@mail", "b@mail"], emails);
 	}
 
 	[Fact]

@@ -101,6 +101,10 @@ static class ContactClasses
 		Vm.Define ("com/vc/data/contacts/common/ContactListItemInfoHolder")
 			.Ctor ("()V", (o, a) => o!.Value = new List<string?> ())
 			.Method ("addEmail.(" + Str + ")V", (o, a) => { ((List<string?>) o!.Value!).Add (Vm.Text ((JavaObject?) a [0])); return null; })
-			.Method ("getEmailStr.()" + Str, (o, a) => Vm.NewString (string.Join (", ", (List<string?>) o!.Value!)));
+			.Method ("getEmailStr.()" + Str, (o, a) => Vm.NewString (string.Join (", ", (List<string?>) o!.Value!)))
+			.Method ("copyEmailsToList.(Ljava/util/ArrayList;)V", (o, a) => {
+				((List<JavaObject?>) ((JavaObject) a [0]!).Value!).AddRange (((List<string?>) o!.Value!).Select (Vm.NewString));
+				return null;
+			});
 	}
 }

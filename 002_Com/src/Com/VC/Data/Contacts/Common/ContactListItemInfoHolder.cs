@@ -108,8 +108,8 @@ namespace Com.VC.Data.Contacts.Common
         [global::Android.Runtime.Register("copyEmailsToList", "(Ljava/util/ArrayList;)V", "")]
         public unsafe void CopyEmailsToList(global::System.Collections.Generic.IList<string> emails)
         {
-            // Builds a separate Java list from the managed list, so changes the Java side makes to
-            // the list it was handed are not shown to be copied back into emails.
+            // Builds a separate Java list from a managed list, so what the Java side puts in the list
+            // it was handed is copied back into emails after the call.
             var native_emails = global::Android.Runtime.JavaList<string>.ToLocalJniHandle(emails);
             try
             {
@@ -117,6 +117,13 @@ namespace Com.VC.Data.Contacts.Common
                 __args[0] = new JniArgumentValue(native_emails);
                 _members.InstanceMethods.InvokeAbstractVoidMethod(
                         "copyEmailsToList.(Ljava/util/ArrayList;)V", this, __args);
+                if (emails is not global::Android.Runtime.IJavaObject)
+                {
+                    var __copied = global::Android.Runtime.JavaList<string>.FromJniHandle(native_emails, JniHandleOwnership.DoNotTransfer)!;
+                    emails.Clear();
+                    foreach (var __email in __copied)
+                        emails.Add(__email);
+                }
             }
             finally
             {
