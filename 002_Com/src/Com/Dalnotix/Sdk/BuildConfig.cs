@@ -11,23 +11,23 @@ namespace Com.Dalnotix.Sdk
 	public sealed class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[global::Android.Runtime.Register ("FLAVOR")]
-		public const string Flavor = (string) "defaultConfig";
+		public const string Flavor = "defaultConfig";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) "com.dalnotix.sdk";
+		public const string LibraryPackageName = "com.dalnotix.sdk";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dalnotix.sdk']/class[@name='BuildConfig']/field[@name='USE_HUAWEI_LIB']"
 		[global::Android.Runtime.Register ("USE_HUAWEI_LIB")]
-		public const bool UseHuaweiLib = (bool) false;
+		public const bool UseHuaweiLib = false;
 
 		/// <summary>
 		/// Peer members for the Java class; the constants above do not use it, since they are

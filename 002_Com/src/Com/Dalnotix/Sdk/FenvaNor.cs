@@ -311,7 +311,7 @@ public class FenvaNor : global::Java.Lang.Object {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null value is passed to Java as a null reference. The cast to Java.Lang.Object
 				// only gets at Handle.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// This keeps value reachable until the Java call has returned. Otherwise the GC
@@ -471,7 +471,7 @@ public class FenvaNor : global::Java.Lang.Object {
 				// Single-argument buffer matching "(Lcom/dalnotix/sdk/data/AudioDeviceInfo;)V".
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Null becomes a null Java reference.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// This keeps the argument's peer alive until Java has returned.
@@ -548,7 +548,7 @@ public class FenvaNor : global::Java.Lang.Object {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Null is passed through as a null Java reference.
-				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// This keeps the Class wrapper alive across the call.
@@ -2155,7 +2155,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		try {
 			var __args = stackalloc JniArgumentValue [2];
 			// A null context is passed as a null reference.
-			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 			__args [1] = new JniArgumentValue (native_link);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		} finally {
@@ -2243,7 +2243,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		try {
 			var __args = stackalloc JniArgumentValue [1];
 			// A null application is passed as a null reference.
-			__args [0] = new JniArgumentValue ((application == null) ? IntPtr.Zero : ((global::Java.Lang.Object) application).Handle);
+			__args [0] = new JniArgumentValue ((application == null) ? IntPtr.Zero : application.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		} finally {
 			// This keeps the Application peer reachable until Java has returned.
@@ -2443,7 +2443,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		try {
 			var __args = stackalloc JniArgumentValue [1];
 			// A null context is passed as a null reference.
-			__args [0] = new JniArgumentValue ((currentContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) currentContext).Handle);
+			__args [0] = new JniArgumentValue ((currentContext == null) ? IntPtr.Zero : currentContext.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		} finally {
 			GC.KeepAlive (currentContext);
@@ -2606,7 +2606,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		try {
 			var __args = stackalloc JniArgumentValue [2];
 			// A null value is passed as a null Java reference.
-			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : ((global::Java.Lang.Object) e).Handle);
+			__args [0] = new JniArgumentValue ((e == null) ? IntPtr.Zero : e.Handle);
 			__args [1] = new JniArgumentValue (error);
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 		} finally {

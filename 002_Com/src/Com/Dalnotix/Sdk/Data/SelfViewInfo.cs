@@ -48,7 +48,7 @@ namespace Com.Dalnotix.Sdk.Data
 
 			// A handle that is already set means Java is constructing this object, so it is not
 			// created a second time.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			// Arguments live on the stack and only need to last through the two create calls
@@ -62,7 +62,7 @@ namespace Com.Dalnotix.Sdk.Data
 			__args [5] = new global::Java.Interop.JniArgumentValue (yLandscape);
 			// StartCreateInstance allocates the Java object, SetHandle takes its local ref, and
 			// FinishCreateInstance runs the Java constructor; they must run in this order.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}

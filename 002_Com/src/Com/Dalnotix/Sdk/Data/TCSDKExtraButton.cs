@@ -46,7 +46,7 @@ namespace Com.Dalnotix.Sdk.Data
 			// order must match it.
 			const string __id = "(Ljava/lang/String;Landroid/view/View$OnClickListener;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			// The title becomes a local Java string before the try block, so the finally block
@@ -56,8 +56,8 @@ namespace Com.Dalnotix.Sdk.Data
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				__args [0] = new global::Java.Interop.JniArgumentValue (__a0);
 				// A null action is passed to Java as a null reference.
-				__args [1] = new global::Java.Interop.JniArgumentValue ((aAction == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) aAction).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((aAction == null) ? global::System.IntPtr.Zero : aAction.Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

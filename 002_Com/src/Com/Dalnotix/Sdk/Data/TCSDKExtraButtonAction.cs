@@ -47,15 +47,15 @@ namespace Com.Dalnotix.Sdk.Data
 			const string __id = "(Landroid/view/View;Landroid/view/View;)V";
 
 			// Java construction is already in progress, so no second object is created.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
 				// Either view may be null and then reaches Java as a null reference.
-				__args [0] = new global::Java.Interop.JniArgumentValue ((viewButtonPortrait == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) viewButtonPortrait).Handle);
-				__args [1] = new global::Java.Interop.JniArgumentValue ((viewButtonLandscape == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) viewButtonLandscape).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				__args [0] = new global::Java.Interop.JniArgumentValue ((viewButtonPortrait == null) ? global::System.IntPtr.Zero : viewButtonPortrait.Handle);
+				__args [1] = new global::Java.Interop.JniArgumentValue ((viewButtonLandscape == null) ? global::System.IntPtr.Zero : viewButtonLandscape.Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

@@ -159,7 +159,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null type is passed to Java as a null reference. Whether Java accepts it is
 				// decided on the Java side.
-				__args [0] = new JniArgumentValue ((type == null) ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
+				__args [0] = new JniArgumentValue ((type == null) ? IntPtr.Zero : type.Handle);
 				// Passing the runtime type lets a managed subclass get its matching Java peer. The
 				// handle has to be set before FinishCreateInstance so that callbacks during Java
 				// construction can find this object.

@@ -73,7 +73,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null titleType is passed to Java as a null reference rather than being
 				// rejected here.
-				__args [0] = new JniArgumentValue (titleType == null ? IntPtr.Zero : ((global::Java.Lang.Object) titleType).Handle);
+				__args [0] = new JniArgumentValue (titleType == null ? IntPtr.Zero : titleType.Handle);
 				__args [1] = new JniArgumentValue (native_title);
 				// Passing GetType() lets a managed subclass get its own Java peer instead of a
 				// plain ABTitle.

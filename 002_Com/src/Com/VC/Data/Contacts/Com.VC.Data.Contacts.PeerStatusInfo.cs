@@ -146,10 +146,10 @@ namespace Com.VC.Data.Contacts
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				// A null status is passed to Java as a null reference rather than failing here.
-				__args [0] = new JniArgumentValue (peerStatus is null ? IntPtr.Zero : ((global::Java.Lang.Object) peerStatus).Handle);
+				__args [0] = new JniArgumentValue (peerStatus is null ? IntPtr.Zero : peerStatus.Handle);
 				__args [1] = new JniArgumentValue (native_statusDesc);
 				__args [2] = new JniArgumentValue (statusDeviceType);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// The handle is set before FinishCreateInstance so the managed object is bound to
 				// the new Java instance before the constructor completes; the local reference is
 				// handed over to this wrapper.
@@ -181,7 +181,7 @@ namespace Com.VC.Data.Contacts
 				const string __id = "setPeerStatus.(Lcom/vc/data/enums/PeerStatus;)V";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (value is null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue (value is null ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps value reachable until the Java call has finished with its handle.

@@ -65,11 +65,11 @@ namespace Com.VC.Data.Contacts {
 		{
 			// A subclass activated from Java already has a handle before this body runs. Creating
 			// a second Java object here would orphan that one.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// TransferLocalRef gives the local reference to the peer, which turns it into a global
 			// one, so the local must not be deleted here as well.
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
@@ -362,7 +362,7 @@ namespace Com.VC.Data.Contacts {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null peer is sent as a zero handle, which Java receives as null.
-				__args [0] = new JniArgumentValue (peer == null ? IntPtr.Zero : ((global::Java.Lang.Object) peer).Handle);
+				__args [0] = new JniArgumentValue (peer == null ? IntPtr.Zero : peer.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("createGroupForPeer.(Lcom/vc/data/contacts/PeerConference;)Lcom/vc/data/contacts/PeerGroupConference;", this, __args);
 				// A null return from Java yields null. Otherwise the wrapper takes over the
 				// returned local reference.

@@ -12,15 +12,15 @@ namespace Com.VC.Data.Contacts {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='InternalContact']/field[@name='CALL_ID_PREFIX_FB']"
 		[Register ("CALL_ID_PREFIX_FB")]
-		public const string CallIdPrefixFb = (string) "#fb:";
+		public const string CallIdPrefixFb = "#fb:";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='InternalContact']/field[@name='CALL_ID_PREFIX_TEL']"
 		[Register ("CALL_ID_PREFIX_TEL")]
-		public const string CallIdPrefixTel = (string) "#tel:";
+		public const string CallIdPrefixTel = "#tel:";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='InternalContact']/field[@name='DOMAIN_SEPARATOR']"
 		[Register ("DOMAIN_SEPARATOR")]
-		public const string DomainSeparator = (string) "@";
+		public const string DomainSeparator = "@";
 
 		/// <summary>
 		/// Per-type member cache for InternalContact, keyed by its JNI class name.
@@ -68,11 +68,11 @@ namespace Com.VC.Data.Contacts {
 		{
 			// A handle already present means a Java-side activation has taken place, so no second
 			// Java object is made.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
-			var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			// The peer takes over the new local reference before the Java constructor completes.
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);

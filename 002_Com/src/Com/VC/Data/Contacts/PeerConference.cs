@@ -200,7 +200,7 @@ namespace Com.VC.Data.Contacts {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// A null group is sent to Java as a null reference, not as an error.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// KeepAlive stops the group wrapper from being collected, and its handle from
@@ -565,7 +565,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Any Java.Lang.Object is accepted here, but the Java method is declared to take a
 				// PeerConference. Other types reach the Java side unchecked and fail there.
-				__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o).Handle);
+				__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : o.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
@@ -707,7 +707,7 @@ namespace Com.VC.Data.Contacts {
 						id_getPeerConference = JNIEnv.GetMethodID (class_ref, "getPeerConference", "()Lcom/vc/data/contacts/PeerConference;");
 					// The call returns a new local reference, which GetObject takes over through
 					// TransferLocalRef. A null Java result comes back as a null wrapper.
-					return global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerConference> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getPeerConference), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerConference> (JNIEnv.CallObjectMethod (Handle, id_getPeerConference), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 

@@ -34,7 +34,7 @@ public class PeerGroupConference : global::Java.Lang.Object, global::Java.Lang.I
 		// Java side.
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : ((global::Java.Lang.Object) o).Handle);
+			__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : o.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		} finally {

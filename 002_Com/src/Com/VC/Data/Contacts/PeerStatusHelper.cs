@@ -16,42 +16,42 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 	/// side.
 	/// </summary>
 	[global::Android.Runtime.Register ("DEVICE_ANDROID")]
-	public const int DeviceAndroid = (int) 10;
+	public const int DeviceAndroid = 10;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='PeerStatusHelper']/field[@name='DEVICE_DEFAULT']"
 	[global::Android.Runtime.Register ("DEVICE_DEFAULT")]
-	public const int DeviceDefault = (int) 0;
+	public const int DeviceDefault = 0;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='PeerStatusHelper']/field[@name='DEVICE_SIP']"
 	[global::Android.Runtime.Register ("DEVICE_SIP")]
-	public const int DeviceSip = (int) 30;
+	public const int DeviceSip = 30;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='PeerStatusHelper']/field[@name='IN_CLOUD_STATUS_IN_CLOUD']"
 	[global::Android.Runtime.Register ("IN_CLOUD_STATUS_IN_CLOUD")]
-	public const int InCloudStatusInCloud = (int) 1;
+	public const int InCloudStatusInCloud = 1;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='PeerStatusHelper']/field[@name='IN_CLOUD_STATUS_OFFLINE']"
 	[global::Android.Runtime.Register ("IN_CLOUD_STATUS_OFFLINE")]
-	public const string InCloudStatusOffline = (string) "0";
+	public const string InCloudStatusOffline = "0";
 
 	/// <summary>
 	/// Keys as strings; each C# value must equal the Java field's value or lookups by key will
 	/// miss.
 	/// </summary>
 	[global::Android.Runtime.Register ("LAST_ONLINE_TIME")]
-	public const string LastOnlineTime = (string) "last_online_time";
+	public const string LastOnlineTime = "last_online_time";
 	[global::Android.Runtime.Register ("STATUS_AWAY")]
-	public const string StatusAway = (string) "status_away";
+	public const string StatusAway = "status_away";
 	[global::Android.Runtime.Register ("STATUS_DESCRIPTION")]
-	public const string StatusDescription = (string) "status_description";
+	public const string StatusDescription = "status_description";
 	[global::Android.Runtime.Register ("STATUS_DEVICE_TYPE")]
-	public const string StatusDeviceType = (string) "device_type";
+	public const string StatusDeviceType = "device_type";
 	[global::Android.Runtime.Register ("STATUS_DND")]
-	public const string StatusDnd = (string) "status_do_not_disturb";
+	public const string StatusDnd = "status_do_not_disturb";
 	[global::Android.Runtime.Register ("STATUS_EXT")]
-	public const string StatusExt = (string) "ext_status";
+	public const string StatusExt = "ext_status";
 	[global::Android.Runtime.Register ("STATUS_IN_CLOUD")]
-	public const string StatusInCloud = (string) "in_cloud";
+	public const string StatusInCloud = "in_cloud";
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.vc.data.contacts']/class[@name='PeerStatusHelper']/constructor[@name='PeerStatusHelper' and count(parameter)=0]"
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
@@ -174,7 +174,7 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null statusInfo is passed as a null reference; there is no local reference to
 			// delete because the handle belongs to the managed peer.
-			__args [0] = new JniArgumentValue ((statusInfo == null) ? IntPtr.Zero : ((global::Java.Lang.Object) statusInfo).Handle);
+			__args [0] = new JniArgumentValue ((statusInfo == null) ? IntPtr.Zero : statusInfo.Handle);
 			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
 			return __rm;
 		} finally {

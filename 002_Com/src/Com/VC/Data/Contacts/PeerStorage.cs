@@ -176,7 +176,7 @@ namespace Com.VC.Data.Contacts {
 			// Java can create the Java half first and then build this managed peer. In that case
 			// the handle is already set and the Java object exists, so building a second one would
 			// leave this wrapper bound to the wrong instance.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			const string __id = "()V";
@@ -184,7 +184,7 @@ namespace Com.VC.Data.Contacts {
 				// The runtime type is passed, not typeof(PeerStorage). A managed subclass
 				// therefore gets an instance of its own Java class, and Java calls to overridden
 				// methods then reach the subclass.
-				var __o = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				var __o = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				// The handle has to be stored before FinishCreateInstance runs the Java
 				// constructor. If that constructor calls an overridden method, the callback looks
 				// up this object by its handle, and it must already be bound. TransferLocalRef
@@ -571,7 +571,7 @@ namespace Com.VC.Data.Contacts {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null description is passed as a zero handle, which Java reads as null.
-				__args [0] = new JniArgumentValue (((object) description) == null ? IntPtr.Zero : ((global::Java.Lang.Object) description).Handle);
+				__args [0] = new JniArgumentValue (description == null ? IntPtr.Zero : description.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
@@ -1544,7 +1544,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (native_id);
 				// A null status is passed as a zero handle, which Java reads as null.
-				__args [1] = new JniArgumentValue (((object) status) == null ? IntPtr.Zero : ((global::Java.Lang.Object) status).Handle);
+				__args [1] = new JniArgumentValue (status == null ? IntPtr.Zero : status.Handle);
 				__args [2] = new JniArgumentValue (native_description);
 				// deviceType is passed by value. Its meaning is defined in Java.
 				__args [3] = new JniArgumentValue (deviceType);

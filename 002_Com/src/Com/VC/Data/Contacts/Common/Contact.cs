@@ -63,7 +63,7 @@ namespace Com.VC.Data.Contacts.Common {
 			// A non-zero handle here means the object already has a Java peer, usually because a
 			// derived managed type was created from Java, so creating a second Java object must be
 			// skipped.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			// Converts the id into a JNI local reference. The finally block below deletes it
@@ -75,7 +75,7 @@ namespace Com.VC.Data.Contacts.Common {
 				__args [0] = new JniArgumentValue (native_id);
 				// Starting the instance only yields a Java reference. For a derived managed type,
 				// the Java constructor runs later, in FinishCreateInstance.
-				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
 				// The handle is attached before the constructor finishes, so Java callbacks made
 				// during construction can already find this managed peer. TransferLocalRef hands
 				// the local reference to the wrapper, which becomes responsible for releasing it.
@@ -94,14 +94,14 @@ namespace Com.VC.Data.Contacts.Common {
 		public unsafe Contact (long id) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// The peer check from the string constructor applies here too.
-			if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			// A long is a primitive JNI value, so no local reference is created and no cleanup is
 			// needed.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (id);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(J)V", ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(J)V", GetType (), __args);
 			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(J)V", this, __args);
 		}
@@ -264,7 +264,7 @@ namespace Com.VC.Data.Contacts.Common {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Null is sent as a zero handle, which Java receives as null.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the argument's wrapper alive until the Java call returns. Otherwise
@@ -508,7 +508,7 @@ namespace Com.VC.Data.Contacts.Common {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Null is passed as a zero handle, so Java receives a null Long.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// The Long wrapper must stay reachable until Java has finished using its
@@ -572,7 +572,7 @@ namespace Com.VC.Data.Contacts.Common {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Null becomes a zero handle and reaches Java as a null Uri.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Prevents the Uri wrapper from being collected while Java still uses its
@@ -633,7 +633,7 @@ namespace Com.VC.Data.Contacts.Common {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// Null is passed to Java as a null Uri.
-					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
+					__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : value.Handle);
 					_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 				} finally {
 					// Keeps the Uri alive across the Java call.
