@@ -60,7 +60,7 @@ namespace FenvaNor
 
         public bool CameraMuted() => IsCameraMuted;
 
-        public TUserPresStatus GetUserPresStatus(string user) => (TUserPresStatus)(GetUserStatus(user)?.ToInt() ?? 0);
+        public TUserPresStatus GetUserPresStatus(string user) => (TUserPresStatus)(GetUserStatus(user)?.ToInt() ?? (int)TUserPresStatus.userUndef);
 
         public override void OnServerStatus(bool connected, string? serverName, int serverPort)
         {

@@ -633,8 +633,7 @@ public class FenvaNor : global::Java.Lang.Object {
 
 			// This uses a non-virtual call when the runtime type is a managed subclass, so that
 			// the base Java implementation is reached.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -671,8 +670,7 @@ public class FenvaNor : global::Java.Lang.Object {
 			const string __id = "isConnectedToServer.()Z";
 
 			// This is a non-virtual base call for managed subclasses.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -707,8 +705,7 @@ public class FenvaNor : global::Java.Lang.Object {
 			const string __id = "isInConference.()Z";
 
 			// This is a non-virtual base call for managed subclasses.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -742,8 +739,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		get {
 			const string __id = "isLoggedIn.()Z";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -777,8 +773,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		get {
 			const string __id = "isMicrophoneMuted.()Z";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -812,8 +807,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		get {
 			const string __id = "isNeedCheckPermission.()Z";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -847,8 +841,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		get {
 			const string __id = "isSpeakerMuted.()Z";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -882,8 +875,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		get {
 			const string __id = "isStarted.()Z";
 
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 	}
 
@@ -1032,8 +1024,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		var __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (accept);
 		// The boolean result of the Java method is returned unchanged.
-		var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-		return __rm;
+		return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 	}
 
 	/// <summary>
@@ -1164,8 +1155,7 @@ public class FenvaNor : global::Java.Lang.Object {
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_user);
 			// The result is captured before the finally block releases the argument reference.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		} finally {
 			// The argument reference is released whether the call succeeds or throws.
 			JNIEnv.DeleteLocalRef (native_user);
@@ -1377,8 +1367,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		// connector.
 		const string __id = "hangup.()Z";
 
-		var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-		return __rm;
+		return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 	}
 
 	/// <summary>
@@ -1414,8 +1403,7 @@ public class FenvaNor : global::Java.Lang.Object {
 
 		var __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (forAll);
-		var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-		return __rm;
+		return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 	}
 
 	/// <summary>
@@ -1454,8 +1442,7 @@ public class FenvaNor : global::Java.Lang.Object {
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_confId);
 			// The result is captured before the argument reference is released.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_confId);
 		}
@@ -1505,8 +1492,7 @@ public class FenvaNor : global::Java.Lang.Object {
 			__args [2] = new JniArgumentValue (encryptPassword);
 			__args [3] = new JniArgumentValue (enableAutoLogin);
 			// The boolean result is captured before cleanup.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 		} finally {
 			// Both string references are released whether the call succeeds or throws.
 			JNIEnv.DeleteLocalRef (native_user);
@@ -1549,8 +1535,7 @@ public class FenvaNor : global::Java.Lang.Object {
 		// This maps to the Java method logout "()Z".
 		const string __id = "logout.()Z";
 
-		var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-		return __rm;
+		return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 	}
 
 	/// <summary>

@@ -230,8 +230,7 @@ namespace Com.VC.Data.Contacts {
 			[global::Android.Runtime.Register ("isRecent", "()Z", "GetIsRecentHandler")]
 			get {
 				const string __id = "isRecent.()Z";
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 #pragma warning restore 0169

@@ -107,8 +107,7 @@ namespace Com.VC.Data.Contacts {
 			get {
 				const string __id = "isRecent.()Z";
 
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 		}
 
@@ -135,8 +134,7 @@ namespace Com.VC.Data.Contacts {
 				// A null argument is sent as a Java null; what compareTo does with it is up to the
 				// Java side.
 				__args [0] = new JniArgumentValue (o == null ? IntPtr.Zero : o.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// Stops o from being collected while Java still uses its handle.
 				global::System.GC.KeepAlive (o);
@@ -215,8 +213,7 @@ namespace Com.VC.Data.Contacts {
 			global::Com.VC.Data.Contacts.ABTitle __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.ABTitle> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A Java null for o arrives here as a C# null and is passed on unchanged.
 			global::Com.VC.Data.Contacts.ABTitle? o = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.ABTitle> (native_o, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.CompareTo (o);
-			return __ret;
+			return __this.CompareTo (o);
 		}
 
 		static Delegate GetGetTitleTypeHandler ()
@@ -281,8 +278,7 @@ namespace Com.VC.Data.Contacts {
 
 					// Called as abstract because each Java enum constant can supply its own
 					// getOrderValue body.
-					var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 			}
 

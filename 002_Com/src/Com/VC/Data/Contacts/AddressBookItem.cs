@@ -91,8 +91,7 @@ namespace Com.VC.Data.Contacts {
 
 					// getValue is called as abstract so that per-constant Java bodies are
 					// honoured; this is the int that ValueOf(int) maps back from.
-					var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 				}
 			}
 

@@ -220,8 +220,7 @@ namespace Com.VC.Data.Contacts {
 				try {
 					// The call is virtual, so a Java subclass override of isBroadcast is honoured.
 					// The same holds for the other flag getters below.
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -252,8 +251,7 @@ namespace Com.VC.Data.Contacts {
 			get {
 				const string __id = "isDataTrackEnabled.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -284,8 +282,7 @@ namespace Com.VC.Data.Contacts {
 			get {
 				const string __id = "isDesktopSharingFlag.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -316,8 +313,7 @@ namespace Com.VC.Data.Contacts {
 			get {
 				const string __id = "isLeader.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -348,8 +344,7 @@ namespace Com.VC.Data.Contacts {
 			get {
 				const string __id = "isOnPodium.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -380,8 +375,7 @@ namespace Com.VC.Data.Contacts {
 			get {
 				const string __id = "isSlideShowFlag.()Z";
 				try {
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -566,8 +560,7 @@ namespace Com.VC.Data.Contacts {
 				// Any Java.Lang.Object is accepted here, but the Java method is declared to take a
 				// PeerConference. Other types reach the Java side unchecked and fail there.
 				__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : o.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// KeepAlive holds the argument wrapper, and so its handle, until the Java
 				// comparison has returned.

@@ -35,8 +35,7 @@ public class PeerGroupConference : global::Java.Lang.Object, global::Java.Lang.I
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((o == null) ? IntPtr.Zero : o.Handle);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		} finally {
 			// Keeps o reachable until the call returns, so its handle cannot be collected and
 			// freed while Java still reads it.

@@ -36,8 +36,7 @@ public class PeerInfo : global::Java.Lang.Object {
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_peerId);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		} finally {
 			// Deleted in finally so the local reference is released even if the Java method
 			// throws.

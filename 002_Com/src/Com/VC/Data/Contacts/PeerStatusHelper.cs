@@ -175,8 +175,7 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 			// A null statusInfo is passed as a null reference; there is no local reference to
 			// delete because the handle belongs to the managed peer.
 			__args [0] = new JniArgumentValue ((statusInfo == null) ? IntPtr.Zero : statusInfo.Handle);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		} finally {
 			// Keeps statusInfo from being finalized while Java uses its handle.
 			GC.KeepAlive (statusInfo);
@@ -194,8 +193,7 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_peerId);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_peerId);
 		}
@@ -283,8 +281,7 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (status);
 			__args [1] = new JniArgumentValue (native_peerId);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_peerId);
 		}
@@ -300,8 +297,7 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (status);
 			__args [1] = new JniArgumentValue (native_peerId);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_peerId);
 		}
@@ -317,8 +313,7 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (status);
 			__args [1] = new JniArgumentValue (native_peerId);
-			var __rm = _members.StaticMethods.InvokeBooleanMethod (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod (__id, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_peerId);
 		}
@@ -334,8 +329,7 @@ public class PeerStatusHelper : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_peer);
 			// Java long maps to a 64-bit C# long, so the value cannot overflow or lose range.
-			var __rm = _members.StaticMethods.InvokeInt64Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt64Method (__id, __args);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_peer);
 		}

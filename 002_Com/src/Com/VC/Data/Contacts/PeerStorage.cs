@@ -413,8 +413,7 @@ namespace Com.VC.Data.Contacts {
 				const string __id = "isPersonalContextLoaded.()Z";
 				try {
 					// A primitive result, so there is no local reference to release.
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -558,8 +557,7 @@ namespace Com.VC.Data.Contacts {
 			// The description may be null when Java passes null, and the override receives it as
 			// is.
 			global::Com.VC.Data.Contacts.PeerDescription? description = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerDescription> (native_description, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.AddNotInABPeer (description);
-			return __ret;
+			return __this.AddNotInABPeer (description);
 		}
 		#pragma warning restore 0169
 
@@ -572,8 +570,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null description is passed as a zero handle, which Java reads as null.
 				__args [0] = new JniArgumentValue (description == null ? IntPtr.Zero : description.Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps the wrapper reachable until Java has returned. Otherwise it could be
 				// collected mid-call and its handle released while Java still uses it.
@@ -779,8 +776,7 @@ namespace Com.VC.Data.Contacts {
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string contactId = JNIEnv.GetString (native_contactId, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetContactStatus (contactId);
-			return __ret;
+			return __this.GetContactStatus (contactId);
 		}
 		#pragma warning restore 0169
 
@@ -794,8 +790,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_contactId);
 				// The int is returned unchanged. What its values mean is defined in Java.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_contactId);
 			}
@@ -1037,8 +1032,7 @@ namespace Com.VC.Data.Contacts {
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string id = JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetPeerStatus (id);
-			return __ret;
+			return __this.GetPeerStatus (id);
 		}
 		#pragma warning restore 0169
 
@@ -1052,8 +1046,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_id);
 				// The int result needs no cleanup. Only the string reference is freed below.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_id);
 			}
@@ -1171,8 +1164,7 @@ namespace Com.VC.Data.Contacts {
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string peerId = JNIEnv.GetString (native_peerId, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsContactEditable (peerId);
-			return __ret;
+			return __this.IsContactEditable (peerId);
 		}
 		#pragma warning restore 0169
 
@@ -1186,8 +1178,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_peerId);
 				// The boolean result is a primitive, and only the id reference needs freeing.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_peerId);
 			}
@@ -1206,8 +1197,7 @@ namespace Com.VC.Data.Contacts {
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string peerId = JNIEnv.GetString (native_peerId, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsInAb (peerId);
-			return __ret;
+			return __this.IsInAb (peerId);
 		}
 		#pragma warning restore 0169
 
@@ -1221,8 +1211,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_peerId);
 				// Same pattern as IsContactEditable: a null peerId reaches Java as null.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_peerId);
 			}
@@ -1241,8 +1230,7 @@ namespace Com.VC.Data.Contacts {
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string peerId = JNIEnv.GetString (native_peerId, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsNeedWaitForAdd (peerId);
-			return __ret;
+			return __this.IsNeedWaitForAdd (peerId);
 		}
 		#pragma warning restore 0169
 
@@ -1256,8 +1244,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_peerId);
 				// Same pattern: only the string reference is released.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_peerId);
 			}
@@ -1276,8 +1263,7 @@ namespace Com.VC.Data.Contacts {
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string peerId = JNIEnv.GetString (native_peerId, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsNeedWaitForDelete (peerId);
-			return __ret;
+			return __this.IsNeedWaitForDelete (peerId);
 		}
 		#pragma warning restore 0169
 
@@ -1291,8 +1277,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_peerId);
 				// Same pattern: only the string reference is released.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_peerId);
 			}
@@ -1311,8 +1296,7 @@ namespace Com.VC.Data.Contacts {
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string id = JNIEnv.GetString (native_id, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.IsPeerInAb (id);
-			return __ret;
+			return __this.IsPeerInAb (id);
 		}
 		#pragma warning restore 0169
 
@@ -1326,8 +1310,7 @@ namespace Com.VC.Data.Contacts {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_id);
 				// Same pattern: a null id reaches Java as null.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_id);
 			}
@@ -1433,8 +1416,7 @@ namespace Com.VC.Data.Contacts {
 		static int n_Size (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.VC.Data.Contacts.PeerStorage __this = global::Java.Lang.Object.GetObject<global::Com.VC.Data.Contacts.PeerStorage> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.Size ();
-			return __ret;
+			return __this.Size ();
 		}
 		#pragma warning restore 0169
 
@@ -1445,8 +1427,7 @@ namespace Com.VC.Data.Contacts {
 			const string __id = "size.()I";
 			try {
 				// The size comes back as an int. Its meaning is defined in Java.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			} finally {
 			}
 		}

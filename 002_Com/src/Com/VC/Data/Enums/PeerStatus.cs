@@ -157,8 +157,7 @@ namespace Com.VC.Data.Enums {
 		public unsafe int ToInt ()
 		{
 			const string __id = "toInt.()I";
-			var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.vc.data.enums']/class[@name='PeerStatus']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"

@@ -315,8 +315,7 @@ namespace Com.VC.Data.Contacts.Common {
 			get {
 				const string __id = "hasPhoneNumber.()Z";
 				// This is a primitive return, so there is no reference to release.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.vc.data.contacts.common']/class[@name='Contact']/method[@name='setHasPhoneNumber' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("setHasPhoneNumber", "(Z)V", "GetSetHasPhoneNumber_ZHandler")]
@@ -358,8 +357,7 @@ namespace Com.VC.Data.Contacts.Common {
 			get {
 				const string __id = "getId.()J";
 				// The Java method returns a primitive long, so this value can never be null.
-				var __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 			}
 		}
 
